@@ -1,0 +1,8 @@
+CREATE TABLE [Lottery] (
+    [Cid] INT IDENTITY(1,1) PRIMARY KEY,
+    [Aid] INT NOT NULL
+);
+CREATE TABLE [LotteryServer] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Sid] INT NOT NULL
+);
