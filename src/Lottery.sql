@@ -6,3 +6,87 @@ CREATE TABLE [LotteryServer] (
     [Id] INT IDENTITY(1,1) PRIMARY KEY,
     [Sid] INT NOT NULL
 );
+CREATE TABLE [FC3D] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [KaiJiHao] NVARCHAR(100) NULL,
+    [ShiJiHao] NVARCHAR(100) NULL
+);
+CREATE TABLE [FCSSQ] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [KaiJiHao] NVARCHAR(100) NULL,
+    [ShiJiHao] NVARCHAR(100) NULL
+);
+CREATE TABLE [FCQLC] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [KaiJiHao] NVARCHAR(100) NULL,
+    [ShiJiHao] NVARCHAR(100) NULL
+);
+CREATE TABLE [FCDF6J1] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [KaiJiHao] NVARCHAR(100) NULL,
+    [ShiJiHao] NVARCHAR(100) NULL
+);
+CREATE TABLE [FCHB22X5] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [KaiJiHao] NVARCHAR(100) NULL,
+    [ShiJiHao] NVARCHAR(100) NULL
+);
+CREATE TABLE [FCHB30X5] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [KaiJiHao] NVARCHAR(100) NULL,
+    [ShiJiHao] NVARCHAR(100) NULL
+);
+CREATE TABLE [FCHD11X5] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [KaiJiHao] NVARCHAR(100) NULL,
+    [ShiJiHao] NVARCHAR(100) NULL
+);
+CREATE TABLE [FCHN22X5] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [KaiJiHao] NVARCHAR(100) NULL,
+    [ShiJiHao] NVARCHAR(100) NULL
+);
+CREATE TABLE [FCNY36X7] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [KaiJiHao] NVARCHAR(100) NULL,
+    [ShiJiHao] NVARCHAR(100) NULL
+);
+CREATE TABLE [FCXJ35X7] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [KaiJiHao] NVARCHAR(100) NULL,
+    [ShiJiHao] NVARCHAR(100) NULL
+);
+CREATE TABLE [HC1] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL
+);

@@ -6,10 +6,8 @@ using Lottery.Config;
 using Lottery.Entity;
 using Lottery.Entity.Lottery;
 using Lottery.Entity.Lottery.LotterySearchField;
-using Lottery.Entity.User;
 using Lottery.Interface;
 using Lottery.Interface.Infrastructure.Lottery;
-using Lottery.Interface.Infrastructure.User;
 
 namespace Lottery.Data.Lottery
 {

@@ -1,0 +1,63 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Lottery.Common;
+using Lottery.Entity;
+using Lottery.Entity.Lottery.LotterySearchField;
+
+namespace Lottery.Data.Providers
+{
+    /// <summary>
+    /// A game's draws, one row a term, read oldest first. The trend reads return every column
+    /// (the search fields name none): ToListForTrend the draws from term on, ToListForNextTrend
+    /// and GetListToEnd the draws after term.
+    /// </summary>
+    public abstract class DrawRepository<TEntity> : SqlRepository<TEntity> where TEntity : LotteryOpenCode, new()
+    {
+        protected DrawRepository(string interfaceId, string tableName) : base(interfaceId, tableName, "Id")
+        {
+            OrderName = "Term";
+        }
+
+        protected IList<TEntity> ToListFrom(string comparison, long term)
+        {
+            return Query("SELECT * FROM [" + TableName + "] WHERE [Term]" + comparison + "@Term ORDER BY [Term]", Param("Term", term));
+        }
+
+        public IList<TEntity> ToListForTrend(long term, LotterySearchField fields)
+        {
+            return ToListFrom(">=", term);
+        }
+
+        public IList<TEntity> ToListForNextTrend(long term, LotterySearchField fields)
+        {
+            return ToListFrom(">", term);
+        }
+
+        public IList<TEntity> GetListToEnd(long term, LotterySearchField fields)
+        {
+            return ToListFrom(">", term);
+        }
+
+        public IList<TEntity> GetListToEnd(long term, TrendChartSearchField fields)
+        {
+            return ToListFrom(">", term);
+        }
+
+        /// <summary>
+        /// The highest term, or 0 when there is no draw.
+        /// </summary>
+        public int GetMaxTerm()
+        {
+            return TypeConverter.ObjectToInt(DbHelper.ExecuteScalar(InterfaceId, CommandType.Text, "SELECT MAX([Term]) FROM [" + TableName + "]"));
+        }
+
+        /// <summary>
+        /// The draw of the highest term, or null when there is none.
+        /// </summary>
+        public TEntity GetMaxTermInfo()
+        {
+            return Query("SELECT TOP 1 * FROM [" + TableName + "] ORDER BY [Term] DESC").FirstOrDefault();
+        }
+    }
+}
