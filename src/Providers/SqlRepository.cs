@@ -128,6 +128,15 @@ namespace Lottery.Data.Providers
 
         public override IList<TEntity> ToPaging(TEntity entity, int pageSize, int pageIndex, out int recordCount)
         {
+            return Page(entity, pageSize, pageIndex, out recordCount, "DESC");
+        }
+
+        /// <summary>
+        /// One page of the rows that match entity, in OrderName's direction ("ASC" or "DESC"), and
+        /// the number of all of them.
+        /// </summary>
+        protected IList<TEntity> Page(TEntity entity, int pageSize, int pageIndex, out int recordCount, string direction)
+        {
             var parms = new List<DbParameter>();
             var where = Where(entity, parms);
             recordCount = Convert.ToInt32(DbHelper.ExecuteScalar(InterfaceId, CommandType.Text, "SELECT COUNT(*) FROM [" + TableName + "]" + where, parms.ToArray()));
@@ -135,7 +144,7 @@ namespace Lottery.Data.Providers
             where = Where(entity, parms);
             parms.Add(Param("First", (pageIndex - 1) * pageSize + 1));
             parms.Add(Param("Last", pageIndex * pageSize));
-            return Query("SELECT * FROM (SELECT *, ROW_NUMBER() OVER (ORDER BY [" + OrderName + "] DESC) AS [RowNumber] FROM [" + TableName + "]" + where +
+            return Query("SELECT * FROM (SELECT *, ROW_NUMBER() OVER (ORDER BY [" + OrderName + "] " + direction + ") AS [RowNumber] FROM [" + TableName + "]" + where +
                          ") AS T WHERE [RowNumber] BETWEEN @First AND @Last ORDER BY [RowNumber]", parms.ToArray());
         }
     }

@@ -1,0 +1,13 @@
+namespace Lottery.Entity.Lottery
+{
+    /// <summary>
+    /// 排列3开奖
+    /// </summary>
+    public class TCP3Info : LotteryOpenCode
+    {
+        public int Id { get; set; }
+        public int OpenCode1 { get; set; }
+        public string KaiJiHao { get; set; }
+        public string ShiJiHao { get; set; }
+    }
+}

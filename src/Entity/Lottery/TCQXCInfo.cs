@@ -1,0 +1,10 @@
+namespace Lottery.Entity.Lottery
+{
+    /// <summary>
+    /// 七星彩开奖
+    /// </summary>
+    public class TCQXCInfo : LotteryOpenCode
+    {
+        public int Id { get; set; }
+    }
+}

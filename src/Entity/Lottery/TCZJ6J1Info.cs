@@ -1,0 +1,10 @@
+namespace Lottery.Entity.Lottery
+{
+    /// <summary>
+    /// 浙江6+1开奖
+    /// </summary>
+    public class TCZJ6J1Info : LotteryOpenCode
+    {
+        public int Id { get; set; }
+    }
+}
