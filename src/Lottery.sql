@@ -140,3 +140,442 @@ CREATE TABLE [TCZJ6J1] (
     [Id] INT IDENTITY(1,1) PRIMARY KEY,
     [Term] INT NOT NULL
 );
+CREATE TABLE [GP11x5_AnHui] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [GP11x5_ChongQing] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [GP11x5_GuangDong] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [GP11x5_GuiZhou] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [GP11x5_HeBei] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [GP11x5_HeiLongJiang] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [GP11x5_HuBei] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [GP11x5_JiLin] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [GP11x5_JiangSu] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [GP11x5_JiangXi] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [GP11x5_LiaoNing] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [GP11x5_ShanDong] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [GP11x5_ShangHai] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [GP11x5_SiChuan] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [GP11x5_TianJin] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [GP11x5_YunNan] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [GP11x5_ZheJiang] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [K3_AnHui] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL
+);
+CREATE TABLE [K3_HeBei] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL
+);
+CREATE TABLE [K3_HuBei] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL
+);
+CREATE TABLE [K3_JiLin] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL
+);
+CREATE TABLE [K3_JiangSu] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL
+);
+CREATE TABLE [K3_NeiMengGu] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL
+);
+CREATE TABLE [KL10F_ChongQing] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL,
+    [OpenCode6] INT NOT NULL,
+    [OpenCode7] INT NOT NULL,
+    [OpenCode8] INT NOT NULL
+);
+CREATE TABLE [KL10F_GuangDong] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL,
+    [OpenCode6] INT NOT NULL,
+    [OpenCode7] INT NOT NULL,
+    [OpenCode8] INT NOT NULL
+);
+CREATE TABLE [KL10F_GuangXi] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL,
+    [OpenCode6] INT NOT NULL,
+    [OpenCode7] INT NOT NULL,
+    [OpenCode8] INT NOT NULL
+);
+CREATE TABLE [KL10F_HuNan] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL,
+    [OpenCode6] INT NOT NULL,
+    [OpenCode7] INT NOT NULL,
+    [OpenCode8] INT NOT NULL
+);
+CREATE TABLE [KL10F_ShanXi] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL,
+    [OpenCode6] INT NOT NULL,
+    [OpenCode7] INT NOT NULL,
+    [OpenCode8] INT NOT NULL
+);
+CREATE TABLE [KL10F_TianJin] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL,
+    [OpenCode6] INT NOT NULL,
+    [OpenCode7] INT NOT NULL,
+    [OpenCode8] INT NOT NULL
+);
+CREATE TABLE [KL12_LiaoNing] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [KL12_SiChuan] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [KL8_BeiJing] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL,
+    [OpenCode6] INT NOT NULL,
+    [OpenCode7] INT NOT NULL,
+    [OpenCode8] INT NOT NULL,
+    [OpenCode9] INT NOT NULL,
+    [OpenCode10] INT NOT NULL,
+    [OpenCode11] INT NOT NULL,
+    [OpenCode12] INT NOT NULL,
+    [OpenCode13] INT NOT NULL,
+    [OpenCode14] INT NOT NULL,
+    [OpenCode15] INT NOT NULL,
+    [OpenCode16] INT NOT NULL,
+    [OpenCode17] INT NOT NULL,
+    [OpenCode18] INT NOT NULL,
+    [OpenCode19] INT NOT NULL,
+    [OpenCode20] INT NOT NULL
+);
+CREATE TABLE [KLC_ZheJiang] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [KLPK3_ShanDong] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL
+);
+CREATE TABLE [GPpk10_BeiJing] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL,
+    [OpenCode6] INT NOT NULL,
+    [OpenCode7] INT NOT NULL,
+    [OpenCode8] INT NOT NULL,
+    [OpenCode9] INT NOT NULL,
+    [OpenCode10] INT NOT NULL
+);
+CREATE TABLE [QYH_ShanDong] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [SSC_ChongQing] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [SSC_JiangXi] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [SSC_XinJiang] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL,
+    [OpenCode5] INT NOT NULL
+);
+CREATE TABLE [SSL_ShangHai] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL
+);
+CREATE TABLE [XYSC_HuNan] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL
+);
+CREATE TABLE [YTDJ_HeNan] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Term] INT NOT NULL,
+    [OpenTime] DATETIME NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
+    [OpenCode4] INT NOT NULL
+);

@@ -1,7 +1,10 @@
 using System;
+using System.Collections;
+using System.Reflection;
 using System.Data;
 using System.Data.Common;
 using System.IO;
+using Lottery.Cache;
 using Lottery.Common;
 using Lottery.Config;
 using Lottery.Data;
@@ -14,7 +17,7 @@ namespace Lottery.Data.Tests
 {
     /// <summary>
     /// Each test starts on a new stand-in database made from the shipped Lottery.sql, with new
-    /// providers.
+    /// providers and an empty cache.
     /// </summary>
     public abstract class DatabaseTest
     {
@@ -24,6 +27,7 @@ namespace Lottery.Data.Tests
             File.Delete(SqlServerStandInFactory.DatabaseFile("Lottery"));
             DbHelper.ExecuteNonQuery("", CommandType.Text, File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Lottery.sql")));
             DatabaseProvider.ResetDbProvider();
+            ((IDictionary)typeof(CBCache).GetField("items", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(CBCache.GetCacheService())).Clear();
         }
     }
 }

@@ -5,7 +5,6 @@ using Lottery.Interface;
 using Lottery.Entity;
 using Lottery.Entity.Lottery.LotterySearchField;
 using Lottery.Interface.Infrastructure.Lottery.Frequency;
-using Lottery.Interface.Lottery.Frequency;
 using Lottery.Data;
 
 namespace Lottery.Data.Lottery.Frequency

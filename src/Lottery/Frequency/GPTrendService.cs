@@ -57,7 +57,7 @@ namespace Lottery.Data.Lottery.Frequency
                 fields = new GpLotterySearchField();
                 fields.TopSize = 30;
                 parms = new[]{
-					 DbHelper.MakeInParam(InterfaceId, "@statement", DbType.Int64, 500, string.Format(
+					 DbHelper.MakeInParam(InterfaceId, "@statement", DbType.String, 500, string.Format(
                          "select * from (SELECT  top {2}  [Term], [{1}] FROM [{0}]   ORDER BY [Term] DESC)as T order by [Term] ASC",
 					 safeTableName,string.Join("],[",codeFields.ToArray()),fields.TopSize))
 				};
@@ -66,7 +66,7 @@ namespace Lottery.Data.Lottery.Frequency
             {
                 fields.TopSize = 30;
                 parms = new[]{
-					 DbHelper.MakeInParam(InterfaceId, "@statement", DbType.Int64, 500, string.Format(
+					 DbHelper.MakeInParam(InterfaceId, "@statement", DbType.String, 500, string.Format(
                          "select * from (SELECT  top {2}  [Term], [{1}] FROM [{0}]   ORDER BY [Term] DESC)as T order by [Term] ASC",
 					 safeTableName, string.Join("],[", codeFields.ToArray()), fields.TopSize))
 				};
@@ -77,7 +77,7 @@ namespace Lottery.Data.Lottery.Frequency
                 // the one day [SearchDate, SearchDate+1) and never applies TopSize. SearchDate
                 // must have a value, or .Value throws.
                 parms = new[]{
-					            DbHelper.MakeInParam(InterfaceId, "@statement", DbType.Int64, 500, string.Format(@"SELECT  [Term], [{1}] FROM [{0}] WHERE [OpenTime]>='{2}' AND [OpenTime]<'{3}' ORDER BY [Term] ASC", safeTableName, string.Join("],[", codeFields.ToArray()),
+					            DbHelper.MakeInParam(InterfaceId, "@statement", DbType.String, 500, string.Format(@"SELECT  [Term], [{1}] FROM [{0}] WHERE [OpenTime]>='{2}' AND [OpenTime]<'{3}' ORDER BY [Term] ASC", safeTableName, string.Join("],[", codeFields.ToArray()),
                                                 fields.SearchDate.Value, fields.SearchDate.Value.AddDays(1))),
 				};
             }

@@ -1,6 +1,5 @@
 using System;
 using Lottery.Cache;
-using Lottery.Data.Core;
 using Lottery.Entity.Lottery;
 using Lottery.Entity.Lottery.Frequency;
 using Lottery.Entity.Lottery.LotterySearchField;

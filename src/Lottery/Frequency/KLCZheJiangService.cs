@@ -1,5 +1,4 @@
 using System;
-using Lottery.Data.Core;
 using Lottery.Entity;
 using Lottery.Entity.Lottery;
 using Lottery.Entity.Lottery.Frequency;
@@ -7,7 +6,6 @@ using Lottery.Entity.Lottery.LotterySearchField;
 using Lottery.Interface;
 using Lottery.Interface.Infrastructure.Lottery.Frequency;
 using System.Collections.Generic;
-using Lottery.Common.Data;
 
 namespace Lottery.Data.Lottery.Frequency
 {

@@ -7,12 +7,8 @@ using Lottery.Entity;
 using Lottery.Entity.Lottery.Frequency;
 using Lottery.Interface.Infrastructure.Lottery.Frequency;
 using Lottery.Entity.Lottery;
-using Lottery.Entity.Lottery.LotteryOpenData;
 using Lottery.Entity.Lottery.LotterySearchField;
 using Lottery.Interface.Infrastructure.Lottery;
-using Lottery.Data.Services.User;
-using Lottery.Entity.User;
-using Lottery.Common.DtHelper;
 
 namespace Lottery.Data.Lottery.Frequency
 {

@@ -1,0 +1,106 @@
+using System;
+
+namespace Lottery.Entity.Lottery.Frequency
+{
+    /// <summary>
+    /// 快乐十分开奖 (ChongQing)
+    /// </summary>
+    public class KL10FInfo_ChongQing : LotteryOpenCode
+    {
+        public int Id { get; set; }
+        public DateTime OpenTime { get; set; }
+        public int OpenCode1 { get; set; }
+        public int OpenCode2 { get; set; }
+        public int OpenCode3 { get; set; }
+        public int OpenCode4 { get; set; }
+        public int OpenCode5 { get; set; }
+        public int OpenCode6 { get; set; }
+        public int OpenCode7 { get; set; }
+        public int OpenCode8 { get; set; }
+    }
+
+    /// <summary>
+    /// 快乐十分开奖 (GuangDong)
+    /// </summary>
+    public class KL10FInfo_GuangDong : LotteryOpenCode
+    {
+        public int Id { get; set; }
+        public DateTime OpenTime { get; set; }
+        public int OpenCode1 { get; set; }
+        public int OpenCode2 { get; set; }
+        public int OpenCode3 { get; set; }
+        public int OpenCode4 { get; set; }
+        public int OpenCode5 { get; set; }
+        public int OpenCode6 { get; set; }
+        public int OpenCode7 { get; set; }
+        public int OpenCode8 { get; set; }
+    }
+
+    /// <summary>
+    /// 快乐十分开奖 (GuangXi)
+    /// </summary>
+    public class KL10FInfo_GuangXi : LotteryOpenCode
+    {
+        public int Id { get; set; }
+        public DateTime OpenTime { get; set; }
+        public int OpenCode1 { get; set; }
+        public int OpenCode2 { get; set; }
+        public int OpenCode3 { get; set; }
+        public int OpenCode4 { get; set; }
+        public int OpenCode5 { get; set; }
+        public int OpenCode6 { get; set; }
+        public int OpenCode7 { get; set; }
+        public int OpenCode8 { get; set; }
+    }
+
+    /// <summary>
+    /// 快乐十分开奖 (HuNan)
+    /// </summary>
+    public class KL10FInfo_HuNan : LotteryOpenCode
+    {
+        public int Id { get; set; }
+        public DateTime OpenTime { get; set; }
+        public int OpenCode1 { get; set; }
+        public int OpenCode2 { get; set; }
+        public int OpenCode3 { get; set; }
+        public int OpenCode4 { get; set; }
+        public int OpenCode5 { get; set; }
+        public int OpenCode6 { get; set; }
+        public int OpenCode7 { get; set; }
+        public int OpenCode8 { get; set; }
+    }
+
+    /// <summary>
+    /// 快乐十分开奖 (ShanXi)
+    /// </summary>
+    public class KL10FInfo_ShanXi : LotteryOpenCode
+    {
+        public int Id { get; set; }
+        public DateTime OpenTime { get; set; }
+        public int OpenCode1 { get; set; }
+        public int OpenCode2 { get; set; }
+        public int OpenCode3 { get; set; }
+        public int OpenCode4 { get; set; }
+        public int OpenCode5 { get; set; }
+        public int OpenCode6 { get; set; }
+        public int OpenCode7 { get; set; }
+        public int OpenCode8 { get; set; }
+    }
+
+    /// <summary>
+    /// 快乐十分开奖 (TianJin)
+    /// </summary>
+    public class KL10FInfo_TianJin : LotteryOpenCode
+    {
+        public int Id { get; set; }
+        public DateTime OpenTime { get; set; }
+        public int OpenCode1 { get; set; }
+        public int OpenCode2 { get; set; }
+        public int OpenCode3 { get; set; }
+        public int OpenCode4 { get; set; }
+        public int OpenCode5 { get; set; }
+        public int OpenCode6 { get; set; }
+        public int OpenCode7 { get; set; }
+        public int OpenCode8 { get; set; }
+    }
+}
