@@ -579,3 +579,129 @@ CREATE TABLE [YTDJ_HeNan] (
     [OpenCode3] INT NOT NULL,
     [OpenCode4] INT NOT NULL
 );
+CREATE TABLE [TrendChartData_AH11X5] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);
+CREATE TABLE [TrendChartData_AHK3] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);
+CREATE TABLE [TrendChartData_CQ11X5] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);
+CREATE TABLE [TrendChartData_CQKL10] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);
+CREATE TABLE [TrendChartData_FC3D] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);
+CREATE TABLE [TrendChartData_FCDF6J1] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);
+CREATE TABLE [TrendChartData_FCHB22X5] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);
+CREATE TABLE [TrendChartData_FCHB30X5] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);
+CREATE TABLE [TrendChartData_FCHD11X5] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);
+CREATE TABLE [TrendChartData_FCHN22X5] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);
+CREATE TABLE [TrendChartData_FCNY36X7] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);
+CREATE TABLE [TrendChartData_TCFJ36X7] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);
+CREATE TABLE [TrendChartData_TCJS7WS] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);
+CREATE TABLE [TrendChartData_TCP3] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);
+CREATE TABLE [TrendChartData_TCQXC] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);
+CREATE TABLE [TrendChartData_TCZJ6J1] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);
+CREATE TABLE [TrendChartData_TJ11X5] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);
+CREATE TABLE [TrendChartData_TJKL10] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);
+CREATE TABLE [TrendChartData_YN11X5] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);
+CREATE TABLE [TrendChartData_ZJ11X5] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);
+CREATE TABLE [TrendChartData_ZJKLC] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);

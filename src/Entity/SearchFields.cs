@@ -1,10 +1,13 @@
 namespace Lottery.Entity
 {
     /// <summary>
-    /// 走势图显示列 (trend-chart form of the columns shown).
+    /// 走势图显示列 (trend-chart form of the columns shown); trend-chart data is searched by its
+    /// chart and chart type.
     /// </summary>
     public class TrendChartSearchField
     {
+        public int ChartId { get; set; }
+        public TrendChartType ChartType { get; set; }
     }
 }
 

@@ -6,28 +6,27 @@ using System.Collections.Generic;
 namespace Lottery.Data.TrendChartDataService
 {
     /// <summary>
-    /// Every method here resolves the IAH11X5TrendChartDataService provider, so reads and writes go
-    /// wherever that provider stores data.
+    /// Pass-through to the provider for this game's trend data.
     /// </summary>
     public class ZJKLCTrendChartDataService
     {
         public static bool Save(TrendChartData entity)
         {
             // The provider's result is returned unchanged, and no cache is cleared.
-            return DatabaseProvider.GetDbProvider<IAH11X5TrendChartDataService>().Save(entity);
+            return DatabaseProvider.GetDbProvider<IZJKLCTrendChartDataService>().Save(entity);
         }
 
         public static IList<TrendChartData> ToList(TrendChartSearchField entity)
         {
-            return DatabaseProvider.GetDbProvider<IAH11X5TrendChartDataService>().ToList(entity);
+            return DatabaseProvider.GetDbProvider<IZJKLCTrendChartDataService>().ToList(entity);
         }
 
         /// <summary>
-        /// Reads one term's chart data through the same IAH11X5 provider.
+        /// Reads one term's chart data.
         /// </summary>
         public static TrendChartData GetTrendChartDataByTerm(int chartId, TrendChartType chartType, long term)
         {
-            return DatabaseProvider.GetDbProvider<IAH11X5TrendChartDataService>().GetTrendChartDataByTerm(chartId, chartType, term);
+            return DatabaseProvider.GetDbProvider<IZJKLCTrendChartDataService>().GetTrendChartDataByTerm(chartId, chartType, term);
         }
     }
 }
