@@ -129,16 +129,24 @@ CREATE TABLE [TCP3] (
     [Id] INT IDENTITY(1,1) PRIMARY KEY,
     [Term] INT NOT NULL,
     [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
     [KaiJiHao] NVARCHAR(100) NULL,
     [ShiJiHao] NVARCHAR(100) NULL
 );
 CREATE TABLE [TCQXC] (
     [Id] INT IDENTITY(1,1) PRIMARY KEY,
-    [Term] INT NOT NULL
+    [Term] INT NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [KaiJiHao] NVARCHAR(100) NULL,
+    [ShiJiHao] NVARCHAR(100) NULL
 );
 CREATE TABLE [TCZJ6J1] (
     [Id] INT IDENTITY(1,1) PRIMARY KEY,
-    [Term] INT NOT NULL
+    [Term] INT NOT NULL,
+    [OpenCode1] INT NOT NULL,
+    [OpenCode2] INT NOT NULL,
+    [KaiJiHao] NVARCHAR(100) NULL,
+    [ShiJiHao] NVARCHAR(100) NULL
 );
 CREATE TABLE [GP11x5_AnHui] (
     [Id] INT IDENTITY(1,1) PRIMARY KEY,
@@ -704,4 +712,65 @@ CREATE TABLE [TrendChartData_ZJKLC] (
     [ChartId] INT NOT NULL,
     [ChartType] INT NOT NULL,
     [Term] BIGINT NOT NULL
+);
+CREATE TABLE [Template] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Name] NVARCHAR(100) NULL
+);
+CREATE TABLE [TemplateType] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Name] NVARCHAR(100) NULL
+);
+CREATE TABLE [TrendChart] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Cid] INT NOT NULL,
+    [Tid] INT NOT NULL,
+    [Direction] INT NOT NULL,
+    [Status] INT NOT NULL,
+    [TrendSmart] BIT NOT NULL
+);
+CREATE TABLE [TrendChartItem] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [ChartType] INT NOT NULL
+);
+CREATE TABLE [ChartCssConfig] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [FuntionTypeCss] INT NOT NULL
+);
+CREATE TABLE [TrendType] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Path] NVARCHAR(200) NULL
+);
+CREATE TABLE [TrendMissData] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL,
+    [Term] BIGINT NOT NULL
+);
+CREATE TABLE [TrendMissItem] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ChartId] INT NOT NULL
+);
+CREATE TABLE [TrendTool] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [PageID] INT NOT NULL,
+    [ParentID] INT NOT NULL,
+    [Status] INT NOT NULL
+);
+CREATE TABLE [TrendToolConfig] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Name] NVARCHAR(100) NULL
+);
+CREATE TABLE [TrendToolItemConfig] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [PageID] INT NOT NULL,
+    [FilterName] NVARCHAR(100) NULL
+);
+CREATE TABLE [TrendToolItemCssConfig] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [ItemID] INT NOT NULL
+);
+CREATE TABLE [TrendToolTemplate] (
+    [Id] INT IDENTITY(1,1) PRIMARY KEY,
+    [Name] NVARCHAR(100) NULL
 );

@@ -109,6 +109,23 @@ namespace Lottery.Data.Providers
             return DeleteWhere(KeyName, id);
         }
 
+        /// <summary>
+        /// Deletes every row that matches entity.
+        /// </summary>
+        public bool Delete(TEntity entity)
+        {
+            var parms = new List<DbParameter>();
+            return Execute("DELETE FROM [" + TableName + "]" + Where(entity, parms), parms.ToArray()) > 0;
+        }
+
+        /// <summary>
+        /// The first row that matches entity, or null.
+        /// </summary>
+        public TEntity Get(TEntity entity)
+        {
+            return ToList(entity).FirstOrDefault();
+        }
+
         public override TEntity Get<TKey>(TKey key)
         {
             return Query("SELECT * FROM [" + TableName + "] WHERE [" + KeyName + "]=@" + KeyName, Param(KeyName, key)).FirstOrDefault();

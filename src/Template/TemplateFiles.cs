@@ -24,9 +24,9 @@ namespace Lottery.Data.Template
         {
             lockObject = new object();
             template = new Dictionary<string, string>();
-            // The base directory is joined with "templates\" by plain string concatenation, so
-            // filePath must be relative and must not start with a backslash.
-            rootPath = AppDomain.CurrentDomain.BaseDirectory + @"templates\";
+            // The base directory joined with "templates" and the platform's separator, so
+            // filePath must be relative and must not start with a separator.
+            rootPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "templates") + Path.DirectorySeparatorChar;
         }
 
         /// <summary>

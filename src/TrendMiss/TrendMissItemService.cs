@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using Lottery.Common;
 using Lottery.Entity;
 using Lottery.Entity.TrendMiss;
-using Lottery.Interface.Infrastructure;
 using Lottery.Interface.Infrastructure.TrendMiss;
 namespace Lottery.Data.TrendMiss
 {

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using Lottery.Common;
 using Lottery.Entity;
 using Lottery.Entity.TrendTool;
-using Lottery.Interface.Infrastructure;
 using Lottery.Cache;
 using Lottery.Interface.Infrastructure.TrendTool;
 

@@ -6,7 +6,6 @@ using Lottery.Cache;
 using Lottery.Common;
 using Lottery.Entity;
 using Lottery.Entity.TrendTool;
-using Lottery.Interface.Infrastructure;
 using Lottery.Interface.Infrastructure.TrendTool;
 
 namespace Lottery.Data.TrendTool

@@ -47,18 +47,18 @@ namespace Lottery.Data.Tests
         [InlineData(typeof(TCFJ36X712Service), typeof(TCFJ36X7Info), "GetTCFJ36X7List")]
         [InlineData(typeof(TCJS7WSService), typeof(TCJS7WSInfo), "GetTCJS7WSList")]
         [InlineData(typeof(TCP3Service), typeof(TCP3Info), "GetTCP3List")]
-        [InlineData(typeof(TCQXCService), typeof(TCQXCInfo), null)]
-        [InlineData(typeof(TCZJ6J1Service), typeof(TCZJ6J1Info), null)]
+        [InlineData(typeof(TCQXCService), typeof(TCQXCInfo), "GetTCQXCList")]
+        [InlineData(typeof(TCZJ6J1Service), typeof(TCZJ6J1Info), "GetTCZJ6J1List")]
         public void DrawsAreStoredAndEachWriteRefreshesTheCachedList(Type service, Type info, string cachedList)
         {
             var draw = typeof(LotteryDrawTests).GetMethod(nameof(Draw), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(info);
-            Func<int> cachedCount = () => cachedList == null ? -1 : ((ICollection)Call(typeof(CachedLists), cachedList)).Count;
-            Assert.Equal(cachedList == null ? -1 : 0, cachedCount());
+            Func<int> cachedCount = () => ((ICollection)Call(typeof(CachedLists), cachedList)).Count;
+            Assert.Equal(0, cachedCount());
 
             foreach (var (term, code) in new[] { (2015001, 3), (2015002, 5), (2015003, -1) })
             {
                 Assert.True((bool)Call(service, "Save", draw.Invoke(null, new object[] { term, code })));
-                Assert.Equal(cachedList == null ? -1 : term - 2015000, cachedCount());
+                Assert.Equal(term - 2015000, cachedCount());
             }
             var all = ((IEnumerable)Call(service, "ToList")).Cast<LotteryOpenCode>().ToList();
             Assert.Equal(new[] { 2015001, 2015002, 2015003 }, all.Select(d => d.Term));
@@ -75,12 +75,11 @@ namespace Lottery.Data.Tests
                 all[1].Term = 2015004;
                 Assert.True((bool)Call(service, "Update", all[1]));
                 Assert.Equal(2015004, ((LotteryOpenCode)Call(service, "Get", id)).Term);
-                if (cachedList != null)
-                    Assert.Contains(2015004, ((IEnumerable)Call(typeof(CachedLists), cachedList)).Cast<LotteryOpenCode>().Select(d => d.Term));
+                Assert.Contains(2015004, ((IEnumerable)Call(typeof(CachedLists), cachedList)).Cast<LotteryOpenCode>().Select(d => d.Term));
             }
             Assert.True((bool)Call(service, "Delete", id));
             Assert.Null(Call(service, "Get", id));
-            Assert.Equal(cachedList == null ? -1 : 2, cachedCount());
+            Assert.Equal(2, cachedCount());
         }
 
         [Fact]

@@ -6,5 +6,8 @@ namespace Lottery.Entity.Lottery
     public class TCQXCInfo : LotteryOpenCode
     {
         public int Id { get; set; }
+        public int OpenCode1 { get; set; }
+        public string KaiJiHao { get; set; }
+        public string ShiJiHao { get; set; }
     }
 }

@@ -6,5 +6,9 @@ namespace Lottery.Entity.Lottery
     public class TCZJ6J1Info : LotteryOpenCode
     {
         public int Id { get; set; }
+        public int OpenCode1 { get; set; }
+        public int OpenCode2 { get; set; }
+        public string KaiJiHao { get; set; }
+        public string ShiJiHao { get; set; }
     }
 }

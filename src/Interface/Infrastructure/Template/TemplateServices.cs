@@ -1,0 +1,12 @@
+using Lottery.Entity.Template;
+
+namespace Lottery.Interface.Infrastructure.Template
+{
+    public interface ITemplateService : IRepository<TemplateInfo>
+    {
+    }
+
+    public interface ITemplateTypeService : IRepository<TemplateTypeInfo>
+    {
+    }
+}
