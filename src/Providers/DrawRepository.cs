@@ -20,7 +20,7 @@ namespace Lottery.Data.Providers
             OrderName = "Term";
         }
 
-        protected IList<TEntity> ToListFrom(string comparison, long term)
+        private IList<TEntity> ToListFrom(string comparison, long term)
         {
             return Query("SELECT * FROM [" + TableName + "] WHERE [Term]" + comparison + "@Term ORDER BY [Term]", Param("Term", term));
         }

@@ -99,10 +99,6 @@ namespace SqlServerStandIn
                 Parameters.Remove(statement);
                 CommandText = Convert.ToString(statement.Value);
             }
-            else if (commandType != CommandType.Text)
-            {
-                throw new NotSupportedException("The stand-in runs no stored procedure but dbo.sp_executesql.");
-            }
             commandType = CommandType.Text;
             var sql = Regex.Replace(CommandText, @"\bINT\s+IDENTITY\s*\(\s*\d+\s*,\s*\d+\s*\)", "INTEGER", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"'([^']*)'", m =>
