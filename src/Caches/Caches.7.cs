@@ -88,7 +88,7 @@ namespace Lottery.Data.Caches
                 }
                 else
                 {
-                    return resultList.Take(topSize).OrderByDescending(p => p.Term).ToList();
+                    return resultList.OrderByDescending(p => p.Term).Take(topSize).ToList();
                 }
             }
             else

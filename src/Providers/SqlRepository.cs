@@ -84,6 +84,15 @@ namespace Lottery.Data.Providers
             return filters.Count == 0 ? "" : " WHERE " + string.Join(" AND ", filters.Select(p => "[" + p.Name + "]=@" + p.Name));
         }
 
+        /// <summary>
+        /// The rows whose named columns equal entity's values, 0 included.
+        /// </summary>
+        protected IList<TEntity> ToListBy(TEntity entity, params string[] keys)
+        {
+            return Query("SELECT * FROM [" + TableName + "] WHERE " + string.Join(" AND ", keys.Select(k => "[" + k + "]=@" + k)) + " ORDER BY [" + OrderName + "]",
+                keys.Select(k => Param(k, typeof(TEntity).GetProperty(k).GetValue(entity))).ToArray());
+        }
+
         protected bool DeleteWhere(string column, object value)
         {
             return Execute("DELETE FROM [" + TableName + "] WHERE [" + column + "]=@" + column, Param(column, value)) > 0;
@@ -107,15 +116,6 @@ namespace Lottery.Data.Providers
         public override bool Delete(int id)
         {
             return DeleteWhere(KeyName, id);
-        }
-
-        /// <summary>
-        /// Deletes every row that matches entity.
-        /// </summary>
-        public bool Delete(TEntity entity)
-        {
-            var parms = new List<DbParameter>();
-            return Execute("DELETE FROM [" + TableName + "]" + Where(entity, parms), parms.ToArray()) > 0;
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace Lottery.Data.Providers
 
         public TrendChartData GetTrendChartDataByTerm(int chartId, TrendChartType chartType, long term)
         {
-            return ToList(new TrendChartData { ChartId = chartId, ChartType = chartType, Term = term }).FirstOrDefault();
+            return ToListBy(new TrendChartData { ChartId = chartId, ChartType = chartType, Term = term }, "ChartId", "ChartType", "Term").FirstOrDefault();
         }
     }
 

@@ -87,7 +87,7 @@ namespace Lottery.Data.Providers
 
         public IList<TrendMissDataInfo> GetMissDataList(int id, long term)
         {
-            return ToList(new TrendMissDataInfo { ChartId = id, Term = term });
+            return ToListBy(new TrendMissDataInfo { ChartId = id, Term = term }, "ChartId", "Term");
         }
     }
 
@@ -99,7 +99,7 @@ namespace Lottery.Data.Providers
 
         public TrendMissItemInfo GetMissEntity(int chartId)
         {
-            return Get(new TrendMissItemInfo { ChartId = chartId });
+            return ToListBy(new TrendMissItemInfo { ChartId = chartId }, "ChartId").FirstOrDefault();
         }
     }
 
@@ -130,7 +130,7 @@ namespace Lottery.Data.Providers
 
         public TrendToolFilterName GetToolFilterName(int PageID)
         {
-            var items = ToList(new TrendToolItemConfigInfo { PageID = PageID });
+            var items = ToListBy(new TrendToolItemConfigInfo { PageID = PageID }, "PageID");
             return new TrendToolFilterName { PageID = PageID, Names = items.Select(item => item.FilterName).ToList() };
         }
     }
@@ -139,6 +139,14 @@ namespace Lottery.Data.Providers
     {
         public TrendToolItemCssConfigProvider(string interfaceId) : base(interfaceId, "TrendToolItemCssConfig", "Id")
         {
+        }
+
+        /// <summary>
+        /// Deletes the styles of entity's tool item.
+        /// </summary>
+        public bool Delete(TrendToolItemCssConfigInfo entity)
+        {
+            return DeleteWhere("ItemID", entity.ItemID);
         }
     }
 

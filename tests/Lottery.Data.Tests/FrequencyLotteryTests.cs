@@ -83,6 +83,8 @@ namespace Lottery.Data.Tests
             Assert.Equal(new[] { 15010201 }, KL12SiChuanService.GetListToEnd(15010101, new TrendChartSearchField()).Select(d => d.Term));
             Assert.Equal(new[] { 15010201, 15010101, 14123101 }, KL12SiChuanService.GetTopListDesc(fields).Select(d => d.Term));
             Assert.Equal(15010201, KL12SiChuanService.GetMaxTerm());
+            KL12LiaoNingService.Save(Draw<KL12Info_LiaoNing>(15010211, new DateTime(2015, 1, 2, 11, 0, 0)));
+            Assert.Equal(15010211, KL12LiaoNingService.GetMaxTerm());
             Assert.Equal(new[] { 15010101, 15010201 }, KL12SiChuanService.ToListByYear(new DateTime(2015, 6, 1)).Select(d => d.Term));
             Assert.Equal(new[] { 14123101 }, KL12SiChuanService.GetListByDate(new DateTime(2014, 12, 31, 12, 0, 0)).Select(d => d.Term));
         }

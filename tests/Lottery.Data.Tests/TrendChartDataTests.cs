@@ -24,6 +24,8 @@ namespace Lottery.Data.Tests
             var row = FC3DTrendChartDataService.GetTrendChartDataByTerm(2, (TrendChartType)1, 20151214001);
             Assert.Equal(20151214001, row.Term);
             Assert.Null(FC3DTrendChartDataService.GetTrendChartDataByTerm(2, (TrendChartType)2, 20151214001));
+            Assert.Null(FC3DTrendChartDataService.GetTrendChartDataByTerm(2, (TrendChartType)1, 0));
+            Assert.Null(FC3DTrendChartDataService.GetTrendChartDataByTerm(0, (TrendChartType)1, 20151214001));
         }
 
         [Fact]

@@ -132,8 +132,10 @@ namespace Lottery.Data.Tests
             Assert.True(TrendMissDataService.BatchSave(new[] { new TrendMissDataInfo { ChartId = 1, Term = 2015001 }, new TrendMissDataInfo { ChartId = 1, Term = 2015002 }, new TrendMissDataInfo { ChartId = 2, Term = 2015001 } }));
             Assert.Single(TrendMissDataService.GetMissDataList(1, 2015001));
             Assert.Empty(TrendMissDataService.GetMissDataList(3, 2015001));
+            Assert.Empty(TrendMissDataService.GetMissDataList(1, 0));
 
             Assert.True(TrendMissItemService.Save(new TrendMissItemInfo { ChartId = 4 }));
+            Assert.Null(TrendMissItemService.GetMissEntity(0));
             var item = TrendMissItemService.GetMissEntity(4);
             item.ChartId = 5;
             Assert.True(TrendMissItemService.Update(item));
@@ -185,12 +187,14 @@ namespace Lottery.Data.Tests
                 TrendToolItemConfigService.Save(new TrendToolItemConfigInfo { PageID = page, FilterName = name });
             Assert.Equal(new[] { "odd", "sum" }, TrendToolItemConfigService.GetToolFilterName(1).Names);
             Assert.Empty(TrendToolItemConfigService.GetToolFilterName(3).Names);
+            Assert.Empty(TrendToolItemConfigService.GetToolFilterName(0).Names);
             Assert.Single(TrendToolItemConfigService.GetToolItemConfig(new TrendToolItemConfigInfo { PageID = 2 }));
 
             foreach (var itemId in new[] { 7, 7, 8 })
                 TrendToolItemCssConfigService.Save(new TrendToolItemCssConfigInfo { ItemID = itemId });
             var css = TrendToolItemCssConfigService.Get(new TrendToolItemCssConfigInfo { ItemID = 8 });
             Assert.Equal(8, TrendToolItemCssConfigService.GetToolItemCSS(css.Id).ItemID);
+            Assert.False(TrendToolItemCssConfigService.Delete(new TrendToolItemCssConfigInfo { ItemID = 0 }));
             Assert.True(TrendToolItemCssConfigService.Delete(new TrendToolItemCssConfigInfo { ItemID = 7 }));
             Assert.Equal(new[] { 8 }, TrendToolItemCssConfigService.ToList().Select(c => c.ItemID));
 
@@ -215,6 +219,7 @@ namespace Lottery.Data.Tests
             Assert.Equal(new[] { 2015002, 2015001 }, CachedLists.GetTCP3ListByNumber("24").Select(d => d.Term));
             Assert.Equal(new[] { 2015001 }, CachedLists.GetTCP3ListByNumber("22", OpenCodeType.KaiJiHao).Select(d => d.Term));
             Assert.Equal(2015002, CachedLists.GetTCP3Info(0, OpenCodeType.Line).Term);
+            Assert.Equal(new[] { 2015003, 2015002 }, CachedLists.GetTCP3List(2, 0L).Select(d => d.Term));
             Assert.Equal(new[] { 2015002, 2015001 }, CachedLists.GetTCQXCList(5).Select(d => d.Term));
             Assert.Equal(2015003, CachedLists.GetTCQXCInfo(0).Term);
             Assert.Equal(new[] { 2015002, 2015001 }, CachedLists.GetTCZJ6J1ListByYear(2015).Select(d => d.Term));

@@ -115,13 +115,9 @@ namespace Lottery.Data.Lottery.Frequency
             return DatabaseProvider.GetDbProvider<IKL12LiaoNingService>().GetListToEnd(term, fields);
         }
 
-        /// <summary>
-        /// This resolves IKL12SiChuanService, not IKL12LiaoNingService, so the value returned comes
-        /// from the SiChuan provider.
-        /// </summary>
         public static int GetMaxTerm()
         {
-            return DatabaseProvider.GetDbProvider<IKL12SiChuanService>().GetMaxTerm();
+            return DatabaseProvider.GetDbProvider<IKL12LiaoNingService>().GetMaxTerm();
         }
         #region --采集相关--
 

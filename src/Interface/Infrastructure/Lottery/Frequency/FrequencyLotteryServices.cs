@@ -140,6 +140,7 @@ namespace Lottery.Interface.Infrastructure.Lottery.Frequency
         IList<KL12Info_LiaoNing> ToListForNextTrend(long term, LotterySearchField fields);
         IList<KL12Info_LiaoNing> GetListToEnd(long term, TrendChartSearchField fields);
         IList<KL12Info_LiaoNing> GetTopListDesc(LotterySearchField fields);
+        int GetMaxTerm();
     }
 
     public interface IKL12SiChuanService : IGPLotteryService<KL12Info_SiChuan>
