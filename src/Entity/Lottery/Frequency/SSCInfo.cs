@@ -3,9 +3,9 @@ using System;
 namespace Lottery.Entity.Lottery.Frequency
 {
     /// <summary>
-    /// 时时彩开奖 (ChongQing)
+    /// 时时彩开奖: the columns that each region's draw has.
     /// </summary>
-    public class SSCInfo_ChongQing : LotteryOpenCode
+    public abstract class SSCInfo : LotteryOpenCode
     {
         public int Id { get; set; }
         public DateTime OpenTime { get; set; }
@@ -14,33 +14,26 @@ namespace Lottery.Entity.Lottery.Frequency
         public int OpenCode3 { get; set; }
         public int OpenCode4 { get; set; }
         public int OpenCode5 { get; set; }
+    }
+
+    /// <summary>
+    /// 时时彩开奖 (ChongQing)
+    /// </summary>
+    public class SSCInfo_ChongQing : SSCInfo
+    {
     }
 
     /// <summary>
     /// 时时彩开奖 (JiangXi)
     /// </summary>
-    public class SSCInfo_JiangXi : LotteryOpenCode
+    public class SSCInfo_JiangXi : SSCInfo
     {
-        public int Id { get; set; }
-        public DateTime OpenTime { get; set; }
-        public int OpenCode1 { get; set; }
-        public int OpenCode2 { get; set; }
-        public int OpenCode3 { get; set; }
-        public int OpenCode4 { get; set; }
-        public int OpenCode5 { get; set; }
     }
 
     /// <summary>
     /// 时时彩开奖 (XinJiang)
     /// </summary>
-    public class SSCInfo_XinJiang : LotteryOpenCode
+    public class SSCInfo_XinJiang : SSCInfo
     {
-        public int Id { get; set; }
-        public DateTime OpenTime { get; set; }
-        public int OpenCode1 { get; set; }
-        public int OpenCode2 { get; set; }
-        public int OpenCode3 { get; set; }
-        public int OpenCode4 { get; set; }
-        public int OpenCode5 { get; set; }
     }
 }
