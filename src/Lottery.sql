@@ -11,6 +11,7 @@ CREATE TABLE [FC3D] (
     [Term] INT NOT NULL,
     [OpenCode1] INT NOT NULL,
     [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
     [KaiJiHao] NVARCHAR(100) NULL,
     [ShiJiHao] NVARCHAR(100) NULL
 );
@@ -35,6 +36,7 @@ CREATE TABLE [FCDF6J1] (
     [Term] INT NOT NULL,
     [OpenCode1] INT NOT NULL,
     [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
     [KaiJiHao] NVARCHAR(100) NULL,
     [ShiJiHao] NVARCHAR(100) NULL
 );
@@ -43,6 +45,7 @@ CREATE TABLE [FCHB22X5] (
     [Term] INT NOT NULL,
     [OpenCode1] INT NOT NULL,
     [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
     [KaiJiHao] NVARCHAR(100) NULL,
     [ShiJiHao] NVARCHAR(100) NULL
 );
@@ -51,6 +54,7 @@ CREATE TABLE [FCHB30X5] (
     [Term] INT NOT NULL,
     [OpenCode1] INT NOT NULL,
     [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
     [KaiJiHao] NVARCHAR(100) NULL,
     [ShiJiHao] NVARCHAR(100) NULL
 );
@@ -59,6 +63,7 @@ CREATE TABLE [FCHD11X5] (
     [Term] INT NOT NULL,
     [OpenCode1] INT NOT NULL,
     [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
     [KaiJiHao] NVARCHAR(100) NULL,
     [ShiJiHao] NVARCHAR(100) NULL
 );
@@ -67,6 +72,7 @@ CREATE TABLE [FCHN22X5] (
     [Term] INT NOT NULL,
     [OpenCode1] INT NOT NULL,
     [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
     [KaiJiHao] NVARCHAR(100) NULL,
     [ShiJiHao] NVARCHAR(100) NULL
 );
@@ -75,6 +81,7 @@ CREATE TABLE [FCNY36X7] (
     [Term] INT NOT NULL,
     [OpenCode1] INT NOT NULL,
     [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
     [KaiJiHao] NVARCHAR(100) NULL,
     [ShiJiHao] NVARCHAR(100) NULL
 );
@@ -83,6 +90,7 @@ CREATE TABLE [FCXJ35X7] (
     [Term] INT NOT NULL,
     [OpenCode1] INT NOT NULL,
     [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
     [KaiJiHao] NVARCHAR(100) NULL,
     [ShiJiHao] NVARCHAR(100) NULL
 );
@@ -106,6 +114,7 @@ CREATE TABLE [TCFJ31X7] (
     [Term] INT NOT NULL,
     [OpenCode1] INT NOT NULL,
     [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
     [KaiJiHao] NVARCHAR(100) NULL,
     [ShiJiHao] NVARCHAR(100) NULL
 );
@@ -114,6 +123,7 @@ CREATE TABLE [TCFJ36X7] (
     [Term] INT NOT NULL,
     [OpenCode1] INT NOT NULL,
     [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
     [KaiJiHao] NVARCHAR(100) NULL,
     [ShiJiHao] NVARCHAR(100) NULL
 );
@@ -122,6 +132,7 @@ CREATE TABLE [TCJS7WS] (
     [Term] INT NOT NULL,
     [OpenCode1] INT NOT NULL,
     [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
     [KaiJiHao] NVARCHAR(100) NULL,
     [ShiJiHao] NVARCHAR(100) NULL
 );
@@ -130,6 +141,7 @@ CREATE TABLE [TCP3] (
     [Term] INT NOT NULL,
     [OpenCode1] INT NOT NULL,
     [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
     [KaiJiHao] NVARCHAR(100) NULL,
     [ShiJiHao] NVARCHAR(100) NULL
 );
@@ -145,6 +157,7 @@ CREATE TABLE [TCZJ6J1] (
     [Term] INT NOT NULL,
     [OpenCode1] INT NOT NULL,
     [OpenCode2] INT NOT NULL,
+    [OpenCode3] INT NOT NULL,
     [KaiJiHao] NVARCHAR(100) NULL,
     [ShiJiHao] NVARCHAR(100) NULL
 );

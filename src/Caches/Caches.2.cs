@@ -143,7 +143,7 @@ namespace Lottery.Data.Caches
                 {
                     rst.Add(list[i]);
                 }
-                else if (openCodeType == OpenCodeType.Full && 0 <= list[i].OpenCode1 && -1 != number.IndexOf(list[i].OpenCode1.ToString()) && -1 != number.IndexOf(list[i].OpenCode2.ToString()) && -1 != number.IndexOf(list[i].OpenCode1.ToString()))
+                else if (openCodeType == OpenCodeType.Full && 0 <= list[i].OpenCode1 && -1 != number.IndexOf(list[i].OpenCode1.ToString()) && -1 != number.IndexOf(list[i].OpenCode2.ToString()) && -1 != number.IndexOf(list[i].OpenCode3.ToString()))
                 {
                     rst.Add(list[i]);
                 }
@@ -470,7 +470,7 @@ namespace Lottery.Data.Caches
                 {
                     rst.Add(list[i]);
                 }
-                else if (openCodeType == OpenCodeType.Full && 0 <= list[i].OpenCode1 && -1 != number.IndexOf(list[i].OpenCode1.ToString()) && -1 != number.IndexOf(list[i].OpenCode2.ToString()) && -1 != number.IndexOf(list[i].OpenCode1.ToString()))
+                else if (openCodeType == OpenCodeType.Full && 0 <= list[i].OpenCode1 && -1 != number.IndexOf(list[i].OpenCode1.ToString()) && -1 != number.IndexOf(list[i].OpenCode2.ToString()) && -1 != number.IndexOf(list[i].OpenCode3.ToString()))
                 {
                     rst.Add(list[i]);
                 }

@@ -46,7 +46,7 @@ namespace Lottery.Data.Caches
                 {
                     lstOutput.Add(lstMasters[i]);
                 }
-                else if (openCodeType == OpenCodeType.OpenCode && 0 <= lstMasters[i].OpenCode1 && (-1 != number.IndexOf(lstMasters[i].OpenCode1.ToString())) && (-1 != number.IndexOf(lstMasters[i].OpenCode2.ToString())) && (-1 != number.IndexOf(lstMasters[i].OpenCode1.ToString())))
+                else if (openCodeType == OpenCodeType.OpenCode && 0 <= lstMasters[i].OpenCode1 && (-1 != number.IndexOf(lstMasters[i].OpenCode1.ToString())) && (-1 != number.IndexOf(lstMasters[i].OpenCode2.ToString())) && (-1 != number.IndexOf(lstMasters[i].OpenCode3.ToString())))
                 {
                     lstOutput.Add(lstMasters[i]);
                 }
@@ -329,7 +329,7 @@ namespace Lottery.Data.Caches
                 {
                     lstOutput.Add(lstMasters[i]);
                 }
-                else if (openCodeType == OpenCodeType.OpenCode && 0 <= lstMasters[i].OpenCode1 && (-1 != number.IndexOf(lstMasters[i].OpenCode1.ToString())) && (-1 != number.IndexOf(lstMasters[i].OpenCode2.ToString())) && (-1 != number.IndexOf(lstMasters[i].OpenCode1.ToString())))
+                else if (openCodeType == OpenCodeType.OpenCode && 0 <= lstMasters[i].OpenCode1 && (-1 != number.IndexOf(lstMasters[i].OpenCode1.ToString())) && (-1 != number.IndexOf(lstMasters[i].OpenCode2.ToString())) && (-1 != number.IndexOf(lstMasters[i].OpenCode3.ToString())))
                 {
                     lstOutput.Add(lstMasters[i]);
                 }
@@ -608,7 +608,7 @@ namespace Lottery.Data.Caches
                 {
                     lstOutput.Add(lstMasters[i]);
                 }
-                else if (openCodeType == OpenCodeType.OpenCode && 0 <= lstMasters[i].OpenCode1 && (-1 != number.IndexOf(lstMasters[i].OpenCode1.ToString())) && (-1 != number.IndexOf(lstMasters[i].OpenCode2.ToString())) && (-1 != number.IndexOf(lstMasters[i].OpenCode1.ToString())))
+                else if (openCodeType == OpenCodeType.OpenCode && 0 <= lstMasters[i].OpenCode1 && (-1 != number.IndexOf(lstMasters[i].OpenCode1.ToString())) && (-1 != number.IndexOf(lstMasters[i].OpenCode2.ToString())) && (-1 != number.IndexOf(lstMasters[i].OpenCode3.ToString())))
                 {
                     lstOutput.Add(lstMasters[i]);
                 }

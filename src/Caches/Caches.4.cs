@@ -784,7 +784,7 @@ namespace Lottery.Data.Caches
                 {
                     ret.Add(list[i]);
                 }
-                else if (openCodeType == OpenCodeType.EffectiveCustomizeOpenCode && 0 <= list[i].OpenCode1 && -1 != number.IndexOf(list[i].OpenCode1.ToString()) && -1 != number.IndexOf(list[i].OpenCode2.ToString()) && -1 != number.IndexOf(list[i].OpenCode1.ToString()))
+                else if (openCodeType == OpenCodeType.EffectiveCustomizeOpenCode && 0 <= list[i].OpenCode1 && -1 != number.IndexOf(list[i].OpenCode1.ToString()) && -1 != number.IndexOf(list[i].OpenCode2.ToString()) && -1 != number.IndexOf(list[i].OpenCode3.ToString()))
                 {
                     ret.Add(list[i]);
                 }

@@ -604,7 +604,7 @@ namespace Lottery.Data.Caches
                 }
                 else if (OpenCodeType.系统开奖 == openCodeType && 0 <= openCodeInfos[i].OpenCode1 &&
                     -1 != number.IndexOf(openCodeInfos[i].OpenCode1.ToString()) && -1 != number.IndexOf(openCodeInfos[i].OpenCode2.ToString()) &&
-                    -1 != number.IndexOf(openCodeInfos[i].OpenCode1.ToString())
+                    -1 != number.IndexOf(openCodeInfos[i].OpenCode3.ToString())
                     )
                 {
                     list.Add(openCodeInfos[i]);

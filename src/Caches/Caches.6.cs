@@ -135,7 +135,7 @@ namespace Lottery.Data.Caches
                     result.Add(list[i]);
                 }
                 else if (openCodeType == OpenCodeType.AllCode && list[i].OpenCode1 >= 0 && -1 != number.IndexOf(list[i].OpenCode1.ToString())
-                    && -1 != number.IndexOf(list[i].OpenCode2.ToString()) && -1 != number.IndexOf(list[i].OpenCode1.ToString()))
+                    && -1 != number.IndexOf(list[i].OpenCode2.ToString()) && -1 != number.IndexOf(list[i].OpenCode3.ToString()))
                 {
                     result.Add(list[i]);
                 }
@@ -417,7 +417,7 @@ namespace Lottery.Data.Caches
                     result.Add(list[i]);
                 }
                 else if (openCodeType == OpenCodeType.AllCode && list[i].OpenCode1 >= 0 && -1 != number.IndexOf(list[i].OpenCode1.ToString())
-                    && -1 != number.IndexOf(list[i].OpenCode2.ToString()) && -1 != number.IndexOf(list[i].OpenCode1.ToString()))
+                    && -1 != number.IndexOf(list[i].OpenCode2.ToString()) && -1 != number.IndexOf(list[i].OpenCode3.ToString()))
                 {
                     result.Add(list[i]);
                 }

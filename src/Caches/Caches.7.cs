@@ -56,7 +56,7 @@ namespace Lottery.Data.Caches
                 else if (openCodeType == OpenCodeType.Line && resultList[i].OpenCode1 >= 0
                          && number.IndexOf(resultList[i].OpenCode1.ToString()) != -1
                          && number.IndexOf(resultList[i].OpenCode2.ToString()) != -1
-                         && number.IndexOf(resultList[i].OpenCode1.ToString()) != -1)
+                         && number.IndexOf(resultList[i].OpenCode3.ToString()) != -1)
                 {
                     dataList.Add(resultList[i]);
                 }
@@ -443,7 +443,7 @@ namespace Lottery.Data.Caches
             }
             else if (year > 0)
             {
-                dataList = resultList.ToList().FindAll(x => x.Term >= (year % 1000 * 1000 + 1) && x.Term < (year + 1) % 1000 * 1000 && x.OpenCode1 >= 0);
+                dataList = resultList.ToList().FindAll(x => x.Term >= (year * 1000 + 1) && x.Term < (year + 1) * 1000 && x.OpenCode1 >= 0);
             }
             return dataList;
         }
@@ -567,7 +567,7 @@ namespace Lottery.Data.Caches
                 else if (openCodeType == OpenCodeType.Line && resultList[i].OpenCode1 >= 0
                          && number.IndexOf(resultList[i].OpenCode1.ToString()) != -1
                          && number.IndexOf(resultList[i].OpenCode2.ToString()) != -1
-                         && number.IndexOf(resultList[i].OpenCode1.ToString()) != -1)
+                         && number.IndexOf(resultList[i].OpenCode3.ToString()) != -1)
                 {
                     dataList.Add(resultList[i]);
                 }

@@ -194,7 +194,7 @@ namespace Lottery.Data.Caches
                 else if (openCodeType == OpenCodeType.NumberType && fC3DInfos[i].OpenCode1 >= 0
                     && -1 != number.IndexOf(fC3DInfos[i].OpenCode1.ToString())
                     && -1 != number.IndexOf(fC3DInfos[i].OpenCode2.ToString())
-                    && -1 != number.IndexOf(fC3DInfos[i].OpenCode1.ToString()))
+                    && -1 != number.IndexOf(fC3DInfos[i].OpenCode3.ToString()))
                 {
                     list.Add(fC3DInfos[i]);
                 }
@@ -445,7 +445,7 @@ namespace Lottery.Data.Caches
                 else if (openCodeType == OpenCodeType.NumberType && fCDF6J1Infos[i].OpenCode1 >= 0
                     && -1 != number.IndexOf(fCDF6J1Infos[i].OpenCode1.ToString())
                     && -1 != number.IndexOf(fCDF6J1Infos[i].OpenCode2.ToString())
-                    && -1 != number.IndexOf(fCDF6J1Infos[i].OpenCode1.ToString()))
+                    && -1 != number.IndexOf(fCDF6J1Infos[i].OpenCode3.ToString()))
                 {
                     list.Add(fCDF6J1Infos[i]);
                 }

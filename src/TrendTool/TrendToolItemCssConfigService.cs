@@ -88,8 +88,8 @@ namespace Lottery.Data.TrendTool
         /// </summary>
         public static TrendToolItemCssConfigInfo GetToolItemCSS(int itemID)
         {
-            // A missing record yields whatever the provider's Get returns for an unknown id.
-            return DatabaseProvider.GetDbProvider<ITrendToolItemCssConfigService>().Get(itemID);
+            // The first style record of the item, or null when it has none.
+            return DatabaseProvider.GetDbProvider<ITrendToolItemCssConfigService>().ToList().FirstOrDefault(p => p.ItemID == itemID);
         }      
     }
 }

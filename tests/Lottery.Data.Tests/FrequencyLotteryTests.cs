@@ -113,6 +113,7 @@ namespace Lottery.Data.Tests
             Assert.Equal(new[] { 6, 7, 8 }, latest[0].OpenCode);
             Assert.Equal(8, latest[0].OpenCode3);
             Assert.Equal(30, GPTrendService<K3Info_JiangSu>.GetListToEnd("K3_JiangSu", new GpLotterySearchField()).Count);
+            Assert.Equal(Enumerable.Range(15121325, 10), GPTrendService<K3Info_JiangSu>.GetListToEnd("K3_JiangSu", new GpLotterySearchField { TopSize = 10 }).Select(d => d.Term));
 
             var day = GPTrendService<K3Info_JiangSu>.GetListToEnd("K3_JiangSu", new GpLotterySearchField { SearchDay = true, SearchDate = new DateTime(2015, 12, 13) });
             Assert.Equal(Enumerable.Range(15121300, 12), day.Select(d => d.Term));

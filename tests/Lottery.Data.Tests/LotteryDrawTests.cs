@@ -17,7 +17,7 @@ namespace Lottery.Data.Tests
         internal static T Draw<T>(int term, int code) where T : LotteryOpenCode, new()
         {
             var draw = new T { Term = term };
-            foreach (var name in new[] { "OpenCode1", "OpenCode2" })
+            foreach (var name in new[] { "OpenCode1", "OpenCode2", "OpenCode3" })
                 typeof(T).GetProperty(name)?.SetValue(draw, code);
             var mark = code < 0 ? "-1,-1" : code + "," + code;
             typeof(T).GetProperty("KaiJiHao")?.SetValue(draw, mark);
@@ -80,6 +80,16 @@ namespace Lottery.Data.Tests
             Assert.True((bool)Call(service, "Delete", id));
             Assert.Null(Call(service, "Get", id));
             Assert.Equal(2, cachedCount());
+
+            var cachedByNumber = cachedList + "ByNumber";
+            if (typeof(CachedLists).GetMethod(cachedByNumber) == null) return;
+            var drawn = draw.Invoke(null, new object[] { 2015009, 1 });
+            info.GetProperty("OpenCode2").SetValue(drawn, 2);
+            info.GetProperty("OpenCode3").SetValue(drawn, 9);
+            Call(service, "Save", drawn);
+            Func<string, IEnumerable<int>> byNumber = number => ((IEnumerable)Call(typeof(CachedLists), cachedByNumber, number, Type.Missing)).Cast<LotteryOpenCode>().Select(d => d.Term);
+            Assert.Equal(new[] { 2015009 }, byNumber("129"));
+            Assert.Empty(byNumber("12"));
         }
 
         [Fact]

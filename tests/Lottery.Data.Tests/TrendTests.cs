@@ -193,7 +193,7 @@ namespace Lottery.Data.Tests
             foreach (var itemId in new[] { 7, 7, 8 })
                 TrendToolItemCssConfigService.Save(new TrendToolItemCssConfigInfo { ItemID = itemId });
             var css = TrendToolItemCssConfigService.Get(new TrendToolItemCssConfigInfo { ItemID = 8 });
-            Assert.Equal(8, TrendToolItemCssConfigService.GetToolItemCSS(css.Id).ItemID);
+            Assert.Equal(css.Id, TrendToolItemCssConfigService.GetToolItemCSS(8).Id);
             Assert.False(TrendToolItemCssConfigService.Delete(new TrendToolItemCssConfigInfo { ItemID = 0 }));
             Assert.True(TrendToolItemCssConfigService.Delete(new TrendToolItemCssConfigInfo { ItemID = 7 }));
             Assert.Equal(new[] { 8 }, TrendToolItemCssConfigService.ToList().Select(c => c.ItemID));
@@ -223,6 +223,7 @@ namespace Lottery.Data.Tests
             Assert.Equal(new[] { 2015002, 2015001 }, CachedLists.GetTCQXCList(5).Select(d => d.Term));
             Assert.Equal(2015003, CachedLists.GetTCQXCInfo(0).Term);
             Assert.Equal(new[] { 2015002, 2015001 }, CachedLists.GetTCZJ6J1ListByYear(2015).Select(d => d.Term));
+            Assert.Equal(new[] { 2015001, 2015002 }, CachedLists.GetTCZJ6J1List(0, 0, 2015).Select(d => d.Term));
             Assert.Equal(2015002, CachedLists.GetTCZJ6J1Info(0, OpenCodeType.ShiJiHao).Term);
         }
     }

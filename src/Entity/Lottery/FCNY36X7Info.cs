@@ -8,6 +8,7 @@ namespace Lottery.Entity.Lottery
         public int Id { get; set; }
         public int OpenCode1 { get; set; }
         public int OpenCode2 { get; set; }
+        public int OpenCode3 { get; set; }
         public string KaiJiHao { get; set; }
         public string ShiJiHao { get; set; }
     }

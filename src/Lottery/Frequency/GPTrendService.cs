@@ -48,10 +48,10 @@ namespace Lottery.Data.Lottery.Frequency
             // empty name.
             var safeTableName = (tableName ?? string.Empty).Replace("]", "]]");
             DbParameter[] parms;
-            // When fields is null or has no size and no day search, the default is the latest 30
-            // terms. The inner query takes the top 30 by Term descending and the outer query
-            // re-sorts them ascending. For example, terms 101 to 130 come back in order 101, 102,
-            // and so on.
+            // Without a day search, the latest TopSize terms are read; when fields is null or has
+            // no size, the default is the latest 30 terms. The inner query takes the top TopSize
+            // by Term descending and the outer query re-sorts them ascending. For example, terms
+            // 101 to 130 come back in order 101, 102, and so on.
             if (fields == null)
             {
                 fields = new GpLotterySearchField();
@@ -62,9 +62,9 @@ namespace Lottery.Data.Lottery.Frequency
 					 safeTableName,string.Join("],[",codeFields.ToArray()),fields.TopSize))
 				};
             }
-            else if (fields.TopSize == 0 && !fields.SearchDay)
+            else if (!fields.SearchDay)
             {
-                fields.TopSize = 30;
+                if (fields.TopSize == 0) fields.TopSize = 30;
                 parms = new[]{
 					 DbHelper.MakeInParam(InterfaceId, "@statement", DbType.String, 500, string.Format(
                          "select * from (SELECT  top {2}  [Term], [{1}] FROM [{0}]   ORDER BY [Term] DESC)as T order by [Term] ASC",
@@ -73,9 +73,9 @@ namespace Lottery.Data.Lottery.Frequency
             }
             else
             {
-                // Reached when TopSize is non-zero or SearchDay is set. Either way it filters on
-                // the one day [SearchDate, SearchDate+1) and never applies TopSize. SearchDate
-                // must have a value, or .Value throws.
+                // Reached when SearchDay is set. It filters on the one day [SearchDate,
+                // SearchDate+1) and never applies TopSize. SearchDate must have a value, or .Value
+                // throws.
                 parms = new[]{
 					            DbHelper.MakeInParam(InterfaceId, "@statement", DbType.String, 500, string.Format(@"SELECT  [Term], [{1}] FROM [{0}] WHERE [OpenTime]>='{2}' AND [OpenTime]<'{3}' ORDER BY [Term] ASC", safeTableName, string.Join("],[", codeFields.ToArray()),
                                                 fields.SearchDate.Value, fields.SearchDate.Value.AddDays(1))),
