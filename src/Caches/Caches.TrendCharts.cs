@@ -28,9 +28,9 @@ namespace Lottery.Data.Caches
             IList<TrendChartInfo> result = new List<TrendChartInfo>();
             foreach (var item in list)
             {
-                // A chart counts as usable only when its Status, cast to int, is zero or above;
-                // negative statuses are skipped.
-                if (cid == item.Cid && 0 <= (int)item.Status && direction == item.Direction)
+                // A chart counts as usable only when its Status is zero or above; negative statuses
+                // are skipped.
+                if (cid == item.Cid && 0 <= item.Status && direction == item.Direction)
                     result.Add(item);
             }
             return result;
@@ -48,7 +48,7 @@ namespace Lottery.Data.Caches
             IList<TrendChartInfo> result = new List<TrendChartInfo>();
             foreach (var item in list)
             {
-                if (cid == item.Cid && tid == item.Tid && 0 <= (int)item.Status && direction == item.Direction)
+                if (cid == item.Cid && tid == item.Tid && 0 <= item.Status && direction == item.Direction)
                     result.Add(item);
             }
             return result;
@@ -65,7 +65,7 @@ namespace Lottery.Data.Caches
             TrendChartInfo result = null;
             foreach (var item in list)
             {
-                if (chartId == item.Id && 0 <= (int)item.Status)
+                if (chartId == item.Id && 0 <= item.Status)
                 {
                     result = item;
                     break;
@@ -83,16 +83,16 @@ namespace Lottery.Data.Caches
             // gives "/Trend/TrendSmart/List-5-10".
             var key = string.Format("{0}-{1}-{2}", "/Trend/TrendSmart/List", chartId.ToString(), topSize.ToString());
             var cache = CBCache.GetCacheService();
-            var spiderBaiduSearchList = cache.GetObject(key) as IList<TrendChartInfo>;
-            if (spiderBaiduSearchList == null)
+            var smartList = cache.GetObject(key) as IList<TrendChartInfo>;
+            if (smartList == null)
             {
-                spiderBaiduSearchList = TrendChartService.GetTrendSmartList(chartId, topSize);
+                smartList = TrendChartService.GetTrendSmartList(chartId, topSize);
                 // Kept for 1800 seconds, so a smart preselection list can be up to 30 minutes old.
                 // A null result from the service is stored too, and is fetched again on the next
                 // call.
-                cache.AddObject(key, spiderBaiduSearchList, 1800);
+                cache.AddObject(key, smartList, 1800);
             }
-            return spiderBaiduSearchList;
+            return smartList;
         }
 
         #endregion
@@ -104,15 +104,15 @@ namespace Lottery.Data.Caches
         public static IList<ChartCssConfigInfo> GetTrendChartItemCssConfigList()
         {
             var cache = CBCache.GetCacheService();
-            var spiderBaiduSearchList = cache.GetObject("/Trend/TrendChartCssConfig/List") as IList<ChartCssConfigInfo>;
-            if (spiderBaiduSearchList == null)
+            var cssConfigList = cache.GetObject("/Trend/TrendChartCssConfig/List") as IList<ChartCssConfigInfo>;
+            if (cssConfigList == null)
             {
-                spiderBaiduSearchList = ChartCssConfigService.ToList();
+                cssConfigList = ChartCssConfigService.ToList();
                 // Added with no expiry argument, unlike the smart list; nothing in this file
                 // removes it after a style change.
-                cache.AddObject("/Trend/TrendChartCssConfig/List", spiderBaiduSearchList);
+                cache.AddObject("/Trend/TrendChartCssConfig/List", cssConfigList);
             }
-            return spiderBaiduSearchList;
+            return cssConfigList;
         }
         /// <summary>
         /// 走势图样式缓存
@@ -120,9 +120,9 @@ namespace Lottery.Data.Caches
         public static ChartCssConfigInfo GetTrendChartItemCssConfig(int id)
         {
             // Linear scan of the cached list; returns the first style whose Id matches, or null.
-            var spiderBaiduSearchList = GetTrendChartItemCssConfigList();
-            if (spiderBaiduSearchList != null && spiderBaiduSearchList.Count > 0)
-                foreach (var item in spiderBaiduSearchList)
+            var cssConfigList = GetTrendChartItemCssConfigList();
+            if (cssConfigList != null && cssConfigList.Count > 0)
+                foreach (var item in cssConfigList)
                 {
                     if (item.Id == id)
                     {
@@ -141,13 +141,13 @@ namespace Lottery.Data.Caches
         public static IList<TrendChartItemInfo> GetTrendChartItemList()
         {
             var cache = CBCache.GetCacheService();
-            var spiderBaiduSearchList = cache.GetObject("/Trend/TrendChartItem/List") as IList<TrendChartItemInfo>;
-            if (spiderBaiduSearchList == null)
+            var itemList = cache.GetObject("/Trend/TrendChartItem/List") as IList<TrendChartItemInfo>;
+            if (itemList == null)
             {
-                spiderBaiduSearchList = TrendChartItemService.ToList();
-                cache.AddObject("/Trend/TrendChartItem/List", spiderBaiduSearchList);
+                itemList = TrendChartItemService.ToList();
+                cache.AddObject("/Trend/TrendChartItem/List", itemList);
             }
-            return spiderBaiduSearchList;
+            return itemList;
         }
 
         /// <summary>
@@ -178,15 +178,15 @@ namespace Lottery.Data.Caches
         public static IList<TrendToolInfo> GetTrendToolList(TrendToolInfo entity)
         {
             var cache = CBCache.GetCacheService();
-            var spiderBaiduSearchList = cache.GetObject("/Trend/TrendTool/List") as IList<TrendToolInfo>;
-            if (spiderBaiduSearchList == null)
+            var toolList = cache.GetObject("/Trend/TrendTool/List") as IList<TrendToolInfo>;
+            if (toolList == null)
             {
-                spiderBaiduSearchList = TrendToolService.ToList();
-                cache.AddObject("/Trend/TrendTool/List", spiderBaiduSearchList);
+                toolList = TrendToolService.ToList();
+                cache.AddObject("/Trend/TrendTool/List", toolList);
             }
             // A zero Id, PageID or ParentID, or a Status of FilterStatus.Query, on the filter
             // entity matches any value of that field. The filter entity must not be null.
-            return spiderBaiduSearchList.Where(item => (entity.Id == item.Id || entity.Id == 0) && (entity.PageID == item.PageID || entity.PageID == 0) && (entity.ParentID == item.ParentID || entity.ParentID == 0) && (entity.Status == item.Status || entity.Status == FilterStatus.Query)).ToList();
+            return toolList.Where(item => (entity.Id == item.Id || entity.Id == 0) && (entity.PageID == item.PageID || entity.PageID == 0) && (entity.ParentID == item.ParentID || entity.ParentID == 0) && (entity.Status == item.Status || entity.Status == FilterStatus.Query)).ToList();
         }
 
         /// <summary>
@@ -196,24 +196,24 @@ namespace Lottery.Data.Caches
         public static List<TrendToolInfo> GetTrendToolChildList(TrendToolInfo entity)
         {
             var cache = CBCache.GetCacheService();
-            var spiderBaiduSearchList = cache.GetObject("/Trend/TrendTool/List") as IList<TrendToolInfo>;
-            if (spiderBaiduSearchList == null)
+            var toolList = cache.GetObject("/Trend/TrendTool/List") as IList<TrendToolInfo>;
+            if (toolList == null)
             {
-                spiderBaiduSearchList = TrendToolService.ToList();
-                cache.AddObject("/Trend/TrendTool/List", spiderBaiduSearchList);
+                toolList = TrendToolService.ToList();
+                cache.AddObject("/Trend/TrendTool/List", toolList);
             }
             // Shares the "/Trend/TrendTool/List" cache key with GetTrendToolList, so both read the
             // same list.
-            var idList = GetSonId(spiderBaiduSearchList, entity.Id);
-            var list = idList.ToList();
-            var node = spiderBaiduSearchList.FirstOrDefault(x => x.Id == entity.Id);
+            var descendants = GetDescendants(toolList, entity.Id);
+            var list = descendants.ToList();
+            var node = toolList.FirstOrDefault(x => x.Id == entity.Id);
             if (node != null)
             {
                 list.Add(node);
             }
             return list;
         }
-        private static IEnumerable<TrendToolInfo> GetSonId(IList<TrendToolInfo> list, int id)
+        private static IEnumerable<TrendToolInfo> GetDescendants(IList<TrendToolInfo> list, int id)
         {
             // Recursion has no cycle guard; a tool whose parent chain loops back to itself would
             // recurse without end.
@@ -223,7 +223,7 @@ namespace Lottery.Data.Caches
 
             // Children of this level come first, then each child's subtree in turn. A leaf yields
             // an empty sequence, which ends the recursion.
-            return childList.ToList().Concat(childList.ToList().SelectMany(t => GetSonId(list, t.Id)));
+            return childList.ToList().Concat(childList.ToList().SelectMany(t => GetDescendants(list, t.Id)));
         }
                 
         #endregion
@@ -235,25 +235,24 @@ namespace Lottery.Data.Caches
         public static List<string> GetBase3DAllNumber()
         {
             var cache = CBCache.GetCacheService();
-            List<string> spiderBaiduSearchList = cache.GetObject("/Trend/3DAllNumber/List") as List<string>;
+            List<string> allNumbers = cache.GetObject("/Trend/3DAllNumber/List") as List<string>;
             // An empty cached list is refilled in place, so the same instance is added to the
             // cache again.
-            if (spiderBaiduSearchList == null || spiderBaiduSearchList.Count == 0)
+            if (allNumbers == null || allNumbers.Count == 0)
             {
-                if (spiderBaiduSearchList == null)
-                    spiderBaiduSearchList = new List<string>();
+                if (allNumbers == null)
+                    allNumbers = new List<string>();
                 for (int i = 0; i < 1000; i++)
                 {
                     // Pads to three digits and joins them with commas, for example 7 becomes
                     // "0,0,7" and 123 becomes "1,2,3"; 1000 entries in all, from "0,0,0" to
                     // "9,9,9".
-                    spiderBaiduSearchList.Add(string.Join(",", i.ToString("000").ToCharArray()));
+                    allNumbers.Add(string.Join(",", i.ToString("000").ToCharArray()));
                 }
-                cache.AddObject("/Trend/3DAllNumber/List", spiderBaiduSearchList);
+                cache.AddObject("/Trend/3DAllNumber/List", allNumbers);
             }
             // Hands back a copy so callers can change their list without altering the cached one.
-            var list = new List<string>(spiderBaiduSearchList.ToArray());
-            return list;
+            return new List<string>(allNumbers);
         }
         #endregion
 
@@ -264,13 +263,13 @@ namespace Lottery.Data.Caches
         public static IList<TrendTypeInfo> GetTrendTypeList()
         {
             var cache = CBCache.GetCacheService();
-            var spiderBaiduSearchList = cache.GetObject("/Trend/TrendType/List") as IList<TrendTypeInfo>;
-            if (spiderBaiduSearchList == null)
+            var typeList = cache.GetObject("/Trend/TrendType/List") as IList<TrendTypeInfo>;
+            if (typeList == null)
             {
-                spiderBaiduSearchList = TrendTypeService.ToList();
-                cache.AddObject("/Trend/TrendType/List", spiderBaiduSearchList);
+                typeList = TrendTypeService.ToList();
+                cache.AddObject("/Trend/TrendType/List", typeList);
             }
-            return spiderBaiduSearchList;
+            return typeList;
         }
 
         /// <summary>
