@@ -27,29 +27,21 @@ namespace Lottery.Data
         /// <returns>Object</returns>
         private static object LoadDbProvider(string sTypeName, string interfaceId)
         {
-            try
-            {
-                // The implementation must have a public constructor taking one string, which
-                // receives the interface's simple type name; an unknown type name throws
-                // InvalidOperationException.
-                object objNew = Activator.CreateInstance(Type.GetType(sTypeName, false, true) ??
-                                                         throw new InvalidOperationException(), new object[] { interfaceId });
-                cacheList.Add(sTypeName, objNew);
-                return objNew;
-            }
-            catch (Exception e)
-            {
-                throw e;
-            }
+            // The implementation must have a public constructor taking one string, which
+            // receives the interface's simple type name; an unknown type name throws
+            // InvalidOperationException.
+            object objNew = Activator.CreateInstance(Type.GetType(sTypeName, false, true) ??
+                                                     throw new InvalidOperationException(), new object[] { interfaceId });
+            cacheList.Add(sTypeName, objNew);
+            return objNew;
         }
 
         public static T GetDbProvider<T>()
         {
             var interfaceName = typeof(T).Name;
-            var configKeyName = interfaceName;
-            var config = DataProviderConfig.GetConfig(configKeyName);
+            var config = DataProviderConfig.GetConfig(interfaceName);
             if (config == null)
-                throw new Exception("没有配置接口[" + configKeyName + "]的实现类！");
+                throw new Exception("没有配置接口[" + interfaceName + "]的实现类！");
             var typeName = config.TypeName;
             // Unlocked read is allowed because the table is synchronized; a null result only means
             // "not yet cached", so creation falls through to the locked path.

@@ -52,7 +52,7 @@ namespace Lottery.Data.Template
                 // A missing file gives an empty string instead of an exception, so callers cannot
                 // tell a missing file from an empty one.
                 if (!File.Exists(fullPath)) return "";
-                result = File.ReadAllText(fullPath, System.Text.Encoding.UTF8);
+                result = File.ReadAllText(fullPath, Encoding.UTF8);
             }
 
             return result;
@@ -70,7 +70,7 @@ namespace Lottery.Data.Template
                 string content = "";
                 if (File.Exists(fullPath))
                 {
-                    content = File.ReadAllText(rootPath + filePath, Encoding.UTF8);
+                    content = File.ReadAllText(fullPath, Encoding.UTF8);
                 }
 
                 // Assigning through the indexer alone would cover both branches; Add on its own

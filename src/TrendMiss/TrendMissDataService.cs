@@ -30,13 +30,11 @@ namespace Lottery.Data.TrendMiss
         public static TrendMissDataInfo Get(int id)
         {
             // Always a new empty entity, never null, whatever the id.
-            TrendMissDataInfo tmfEntity = new TrendMissDataInfo(); 
-            return tmfEntity;
+            return new TrendMissDataInfo();
         }
         public static IList<TrendMissDataInfo> ToList()
         {
-            List<TrendMissDataInfo> eList = new List<TrendMissDataInfo>();
-            return eList;
+            return new List<TrendMissDataInfo>();
         }
         public static IList<TrendMissDataInfo> ToPaging(TrendMissDataInfo entity, int pageSize,
             int pageIndex, out int recordCount)

@@ -34,8 +34,7 @@ namespace Lottery.Data.TrendMiss
         }
         public static IList<TrendMissItemInfo> ToList()
         {
-            List<TrendMissItemInfo> eList = new List<TrendMissItemInfo>();
-            return eList;
+            return new List<TrendMissItemInfo>();
         }
         public static IList<TrendMissItemInfo> ToPaging(TrendMissItemInfo entity, int pageSize,
             int pageIndex, out int recordCount)
@@ -52,8 +51,7 @@ namespace Lottery.Data.TrendMiss
         /// </summary>
         public static TrendMissItemInfo GetMissEntity(int chartId)
         { 
-          TrendMissItemInfo ccc=Get(chartId);
-          if (ccc == null) return null; else return ccc;
+            return Get(chartId);
         }
 
     }

@@ -32,8 +32,7 @@ namespace Lottery.Data.Lottery.Frequency
         /// <returns></returns>
         public static IList<T> GetListToEnd(string tableName, GpLotterySearchField fields)
         {
-            Type type = typeof(T);
-            var properties = type.GetProperties();
+            var properties = typeof(T).GetProperties();
             List<string> codeFields = new List<string>();
             foreach (var item in properties)
             {
@@ -81,7 +80,7 @@ namespace Lottery.Data.Lottery.Frequency
                                                 fields.SearchDate.Value, fields.SearchDate.Value.AddDays(1))),
 				};
             }
-            var entitys = new List<T>();
+            var entities = new List<T>();
             // The SQL text is executed through sp_executesql as its @statement argument.
             using (var reader = DbHelper.ExecuteReader(InterfaceId, CommandType.StoredProcedure, "dbo.sp_executesql", parms))
             {
@@ -114,11 +113,10 @@ namespace Lottery.Data.Lottery.Frequency
                             item.SetValue(entity, TypeConverter.ObjectToInt(reader["Term"]), null);
                         }
                     }
-                    entitys.Add(entity);
+                    entities.Add(entity);
                 }
-                reader.Dispose();
             }
-            return entitys;
+            return entities;
         }
     }
 }
